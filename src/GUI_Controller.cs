@@ -1,0 +1,4 @@
+public class GUI_Controller {
+	public static bool savePlayerDeath, treeCollision;
+	public static int safeCollision;
+}

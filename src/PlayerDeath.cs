@@ -1,0 +1,3 @@
+public class PlayerDeath {
+	public static bool deadplayer;
+}

@@ -1,0 +1,3 @@
+public class camAnimation {
+	public static bool collisionanimation;
+}
